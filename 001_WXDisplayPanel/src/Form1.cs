@@ -20,6 +20,7 @@ namespace WX_Display_Panel
         public static byte[] SixBitHolder = new byte[1024];
 
         private delegate void CallbackAlert(string tx, Color color, string AlertLength);
+        private delegate void SetTextCallback(string text);
         private string sPort1Buffer = string.Empty;
         private bool blockInput = false;
      
