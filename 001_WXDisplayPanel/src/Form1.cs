@@ -477,6 +477,24 @@ namespace WX_Display_Panel
                 blockInput = false;
                 lblGreenLED.Visible = true;
 
+                // Mono's SerialPort never raises DataReceived, so on Mono a background thread
+                // calls the handler whenever bytes wait, for as long as the port stays open.
+                if (Type.GetType("Mono.Runtime") != null)
+                {
+                    new Thread(() =>
+                    {
+                        try
+                        {
+                            while (sPort1.IsOpen)
+                            {
+                                if (sPort1.BytesToRead > 0 && !blockInput) { sPort1_DataReceived(sPort1, null); }
+                                else { Thread.Sleep(20); }
+                            }
+                        }
+                        catch { }   // The port was closed between the checks.
+                    }) { IsBackground = true }.Start();
+                }
+
                 return true;
             }
             catch
