@@ -546,7 +546,7 @@ namespace WX_Display_Panel
                     if (chkSelected.GetItemCheckState(6) == CheckState.Checked)
                     { doLogging = true; }
                     break;
-                case "$WXACT":
+                case "$WXTMR":
                     if (chkSelected.GetItemCheckState(7) == CheckState.Checked)
                     { doLogging = true; }
                     break;
