@@ -57,7 +57,8 @@ namespace WX_Display_Panel
                 string checksum;
                 // The two characters after the first '*' are the transmitted checksum. Without a
                 // '*', IndexOf gives -1 and this reads the first two characters of the sentence
-                // instead.
+                // instead. A line cut off before both checksum characters is rejected.
+                if (sentence.Length < sentence.IndexOf("*") + 3) { return false; }
                 checksum = sentence.Substring(sentence.IndexOf("*") + 1, 2);
                 if (checksum != getChecksum(sentence))
                 {
@@ -405,7 +406,7 @@ namespace WX_Display_Panel
             if(blockInput == false)
             {
                 try { sPort1Buffer = sPort1.ReadLine(); }
-                catch { }
+                catch { return; }
 
                 // The trimmed line is what the raw view, the log and the parsers all see.
                 sPort1Buffer = sPort1Buffer.TrimStart();
@@ -445,7 +446,7 @@ namespace WX_Display_Panel
         {
             // Stops the handler from reading before the port is released.
             blockInput = true;
-            new Thread(() => { CloseSerialOnExit(); });
+            new Thread(() => { sPort1.Close(); }).Start();
             btnPortOpen.Enabled = true;
             gbSerial.Text = ("Serial Port Closed.");
             gbSerial.ForeColor = Color.Red;
@@ -590,7 +591,8 @@ namespace WX_Display_Panel
             // The location changes with each ID. "-ABC-ABC-XYZ+0000" is always 15 characters, so we'll say through the + sign at the 15th element.
             int RecSize = rec.IndexOf('+');
             // Reads the four characters right after the first '+'. In "…FFS+3116-…" that gives
-            // "3116".
+            // "3116". An alert cut off before them is ignored.
+            if (RecSize < 0 || rec.Length < RecSize + 5) { return; }
             string alertLength = rec.Substring(RecSize + 1, 4);
 
             // Foo[2] is the third '-'-separated field of the sentence. The event code must sit
