@@ -1,5 +1,3 @@
-using System.Linq;
-
 namespace WX_250
 {
     /// <summary>

@@ -5,7 +5,6 @@ using System.IO.Ports;
 using System.IO;
 using System.Threading;
 using WX_Display_Panel.Properties;
-using SIO = System.IO;
 
 namespace WX_Display_Panel
 {
@@ -53,7 +52,6 @@ namespace WX_Display_Panel
             // Sentences of four characters or fewer are rejected before any index arithmetic.
             if (sentence.Length > 4)
             {
-                getChecksum(sentence);
                 string checksum;
                 // The two characters after the first '*' are the transmitted checksum. Without a
                 // '*', IndexOf gives -1 and this reads the first two characters of the sentence
