@@ -204,20 +204,20 @@ namespace WX_Display_Panel
         #endregion
         
         // Decode and set Receiver Model/Version #, page 25 (825) of Service Manual.
-        private void SetTextModel(string[] tx)
+        private void SetTextModel(string[] Words)
         {
             // Words[2] is the model and Words[3] the software version, shown as received.
-            stStripTop_1.Text = "Receiver Model = " + tx[2];
-            stStripTop_2.Text = "Software Version = " + tx[3];
+            stStripTop_1.Text = "Receiver Model = " + Words[2];
+            stStripTop_2.Text = "Software Version = " + Words[3];
 
             Application.DoEvents();
         }
 
         // Decode and set Monitoring Freq., page 25 (825) of Service Manual.
-        private void SetTextFreq(string[] tx)
+        private void SetTextFreq(string[] Words)
         {
             // Words[2] is shown verbatim with " MHz" appended.
-            stStripTop_3.Text = "Monitoring Frequency = " + tx[2] + " MHz";
+            stStripTop_3.Text = "Monitoring Frequency = " + Words[2] + " MHz";
             Application.DoEvents();
         }
 
@@ -229,14 +229,14 @@ namespace WX_Display_Panel
         /// Words[2] is the signal level in dBuV and Words[3] the signal-to-noise ratio in dB. Both
         /// are shown as received.
         /// </summary>
-        private void SetReceiverSignalStrength(string[] tx)
+        private void SetReceiverSignalStrength(string[] Words)
         {
             // Throws FormatException if the level field is not an integer.
-            int rssi = Convert.ToInt32(tx[2]);
+            int rssi = Convert.ToInt32(Words[2]);
             if (rssi > 4) { WeHaveSignal = true; lblNoSignal.Visible = false; }  // Mute threshold of 5 dBuV.
             else { WeHaveSignal = false; lblNoSignal.Visible = true; } // Flash message when no signal lost.
-            lblRSSI.Text = tx[2] + " dBuV";
-            lblSN.Text = tx[3] + " dB";
+            lblRSSI.Text = Words[2] + " dBuV";
+            lblSN.Text = Words[3] + " dB";
         }
 
         // Decode and set Config #0, page 26 (826) of Service Manual.
@@ -582,20 +582,18 @@ namespace WX_Display_Panel
         {
             // The packet did not have a leading space after the -
             // so, it was reading in the wrong array element
-            string[] Foo = new String[100];
-
-            Foo = rec.Split('-');
+            string[] fields = rec.Split('-');
 
             // The location changes with each ID. "-ABC-ABC-XYZ+0000" is always 15 characters, so we'll say through the + sign at the 15th element.
-            int RecSize = rec.IndexOf('+');
+            int plusIndex = rec.IndexOf('+');
             // Reads the four characters right after the first '+'. In "…FFS+3116-…" that gives
             // "3116". An alert cut off before them is ignored.
-            if (RecSize < 0 || rec.Length < RecSize + 5) { return; }
-            string alertLength = rec.Substring(RecSize + 1, 4);
+            if (plusIndex < 0 || rec.Length < plusIndex + 5) { return; }
+            string alertLength = rec.Substring(plusIndex + 1, 4);
 
-            // Foo[2] is the third '-'-separated field of the sentence. The event code must sit
+            // fields[2] is the third '-'-separated field of the sentence. The event code must sit
             // there to match a case. Matching is exact and case-sensitive.
-            switch (Foo[2])
+            switch (fields[2])
             {
                 case "AVA": SetTextAlert("Avalanche Watch", Color.Yellow, alertLength); break;
                 case "AVW": SetTextAlert("Avalanche Warning", Color.Red, alertLength); break;
